@@ -594,5 +594,12 @@ namespace Cadastros.ServidorReference {
             this.InvokeAsync("DeletePcpServico", new object[] {
                         pcpServico}, this.DeletePcpServicoOperationCompleted, userState);
         }
+        
+        private void OnDeletePcpServicoOperationCompleted(object arg) {
+            if ((this.DeletePcpServicoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeletePcpServicoCompleted(this, new DeletePcpServicoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
