@@ -30,7 +30,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			if(richEditType != null)
 				Register(richEditType, typeof(RichEditCheckAsYouTypeBehavior));
 		}
-		void OnTextControlRegistrationChanged(Type controlType, RegistrationChangeAction changeAction) {
+		void OnTextControlRegistrationChanged(Type controlType, TextControlRegistrationAction changeAction) {
 			if(textControlRegistrationChanged != null)
 				textControlRegistrationChanged(this, new TextControlRegistrationChangedEventArgs(controlType, changeAction));
 		}
@@ -42,13 +42,13 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			if(IsRegistered(controlType))
 				return;
 			registredTypes.Add(controlType, behaviorType);
-			OnTextControlRegistrationChanged(controlType, RegistrationChangeAction.Register);
+			OnTextControlRegistrationChanged(controlType, TextControlRegistrationAction.Register);
 		}
 		public void Unregister(Type controlType) {
 			if(!IsRegistered(controlType))
 				return;
 			registredTypes.Remove(controlType);
-			OnTextControlRegistrationChanged(controlType, RegistrationChangeAction.Unregister);
+			OnTextControlRegistrationChanged(controlType, TextControlRegistrationAction.Unregister);
 		}
 		public bool IsRegistered(Type controlType) {
 			return registredTypes.ContainsKey(controlType);
