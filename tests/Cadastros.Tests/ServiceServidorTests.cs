@@ -90,13 +90,14 @@ public class ServiceServidorTests : IDisposable {
 
 	[Fact]
 	public void AsyncCallRaisesCompletedEvent() {
-		Save(4);
-		TaskCompletionSource<SelectPcpInstrucaoOpCompletedEventArgs> completed = new TaskCompletionSource<SelectPcpInstrucaoOpCompletedEventArgs>();
-		service.SelectPcpInstrucaoOpCompleted += (sender, e) => completed.SetResult(e);
-		service.SelectPcpInstrucaoOpAsync(new PcpInstrucaoOpDTO { IdPcpInstrucao = 4, IdPcpInstrucaoSpecified = true });
+		TaskCompletionSource<DeletePcpServicoCompletedEventArgs> completed = new TaskCompletionSource<DeletePcpServicoCompletedEventArgs>();
+		service.DeletePcpServicoCompleted += (sender, e) => completed.SetResult(e);
+		service.DeletePcpServicoAsync(new PcpServicoDTO { Id = 3, IdSpecified = true }, "state");
 		Assert.True(completed.Task.Wait(TimeSpan.FromSeconds(30)));
 		Assert.Null(completed.Task.Result.Error);
-		Assert.Equal(new[] { 1 }, Ids(completed.Task.Result.Result));
+		Assert.Equal("state", completed.Task.Result.UserState);
+		Assert.True(completed.Task.Result.DeletePcpServicoResultSpecified);
+		Assert.Equal(1, completed.Task.Result.DeletePcpServicoResult);
 	}
 
 	[Fact]
