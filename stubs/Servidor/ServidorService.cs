@@ -25,9 +25,10 @@ namespace Servidor {
 		}
 
 		public static ServiceHost Start(string address) {
-			ServiceHost host = new ServiceHost(new ServidorService(), new Uri(address));
+			ServidorService service = new ServidorService();
+			ServiceHost host = new ServiceHost(service, new Uri(address));
 			host.AddServiceEndpoint(typeof(IServidor), new BasicHttpBinding(), "");
-			host.Description.Behaviors.Add((ServidorService)host.SingletonInstance);
+			host.Description.Behaviors.Add(service);
 			host.Open();
 			return host;
 		}
