@@ -72,7 +72,8 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			}
 		}
 		/// <summary>
-		/// Checks run in a fixed order and the first match wins. Returns null for unrelated types.
+		/// Checks run in a fixed order and the first match wins. Returns null for unrelated types and
+		/// for subclasses of a standard type that is not registered.
 		/// </summary>
 		public Type GetBehaviorTypeByControlDescendant(Type controlType) {
 			if(Instance.IsTextBoxDescendant(controlType))
@@ -122,24 +123,24 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 				controlType == RichEditControlHelper.GetDXRichEditControlType();
 		}
 		/// <summary>
-		/// Exact standard types do not count; only strict subclasses do.
+		/// Exact standard types do not count; only strict subclasses of a registered one do.
 		/// </summary>
 		bool IsStandartTextControlDescendant(Type controlType) {
 			return !IsStandartTextControl(controlType) && (IsTextBoxDescendant(controlType) || IsRichTextBoxDescendant(controlType) ||
 				IsTextEditDescendant(controlType) || IsRichEditDescendant(controlType));
 		}
 		bool IsTextBoxDescendant(Type controlType) {
-			return typeof(TextBox).IsAssignableFrom(controlType);
+			return IsRegistered(typeof(TextBox)) && typeof(TextBox).IsAssignableFrom(controlType);
 		}
 		bool IsRichTextBoxDescendant(Type controlType) {
-			return typeof(RichTextBox).IsAssignableFrom(controlType);
+			return IsRegistered(typeof(RichTextBox)) && typeof(RichTextBox).IsAssignableFrom(controlType);
 		}
 		bool IsTextEditDescendant(Type controlType) {
-			return typeof(TextEdit).IsAssignableFrom(controlType);
+			return IsRegistered(typeof(TextEdit)) && typeof(TextEdit).IsAssignableFrom(controlType);
 		}
 		bool IsRichEditDescendant(Type controlType) {
 			Type richEditType = RichEditControlHelper.GetDXRichEditControlType();
-			return richEditType != null && richEditType.IsAssignableFrom(controlType);
+			return richEditType != null && IsRegistered(richEditType) && richEditType.IsAssignableFrom(controlType);
 		}
 	}
 }

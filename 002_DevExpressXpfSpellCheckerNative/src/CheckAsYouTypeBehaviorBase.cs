@@ -46,6 +46,8 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 				SpellChecker.Dictionaries.AddRange(DictionarySourceHelper.GetDictionaries(newCollection));
 		}
 		protected virtual void OnDictionarySourceCollectionItemsChanged(object sender, NotifyCollectionChangedEventArgs e) {
+			// While not active there is no checker to change; Activate adds the current sources.
+			if(!IsActivated) return;
 			switch(e.Action) {
 				case NotifyCollectionChangedAction.Add:
 					SpellChecker.Dictionaries.AddRange(DictionarySourceHelper.GetDictionaries(e.NewItems));
@@ -113,6 +115,9 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			Editor.Loaded += OnLoaded;
 			Editor.Unloaded += OnUnloaded;
 			if(EditorType == EditorType.Descendant) BehaviorHelper.Instance.TextControlRegistrationChanged += OnTextControlRegistrationChanged;
+			// Follows a collection set before the behavior was attached; with no checker yet, this
+			// only subscribes.
+			OnDictionarySourceCollectionChanged(null, SpellingSettings.GetDictionarySourceCollection(Editor));
 			Activate();
 		}
 		protected override void OnDetaching() {
@@ -182,6 +187,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			if(newSpellChecker == null) {
 				Deactivate();
 			} else {
+				if(IsActivated && IsInternalSpellCheckerUsed) spellChecker.Dispose();
 				spellChecker = newSpellChecker;
 				IsInternalSpellCheckerUsed = false;
 				// When already active, only the event subscription is moved to the new checker;

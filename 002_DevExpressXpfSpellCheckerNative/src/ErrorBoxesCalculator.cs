@@ -77,21 +77,24 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			// Snapshot of the text being measured; queued batches stop once the editor text no
 			// longer equals it.
 			ProcessingText = Adapter.Text;
+			// Made at the request, so the next request cancels these batches even before they run;
+			// each batch checks the token of its own request.
+			TokenSource = new CancellationTokenSource();
+			CancellationToken token = Token;
 			Adapter.Dispatcher.BeginInvoke((Action)(() => {
-				TokenSource = new CancellationTokenSource();
-				RecalculateAllBoxesCore(errors, 0, visibleTextInterval, callback);
+				RecalculateAllBoxesCore(errors, 0, visibleTextInterval, callback, token);
 			}), CalculationPriority);
 		}
 		/// <summary>
 		/// Measures errors from index onward for about 30 ms, reports what it has, then queues
 		/// itself for the rest. The callback sees a growing list after each batch.
 		/// </summary>
-		void RecalculateAllBoxesCore(SpellCheckErrorBase[] errors, int index, Interval visibleTextInterval, Action<List<ErrorBox>> callback) {
+		void RecalculateAllBoxesCore(SpellCheckErrorBase[] errors, int index, Interval visibleTextInterval, Action<List<ErrorBox>> callback, CancellationToken token) {
 			if(!ProcessingText.Equals(Adapter.Text, StringComparison.Ordinal)) return;
 			int i = index;
 			var stopwatch = Stopwatch.StartNew();
 			while( stopwatch.ElapsedMilliseconds < BoxesCalculationInterval && i < errors.Length ) {
-				if( Token.IsCancellationRequested ) return;
+				if( token.IsCancellationRequested ) return;
 				int errorStart = errors[i].StartPosition.ToInt();
 				// FinishPosition is exclusive, so one is taken off to get the last character of
 				// the error.
@@ -111,7 +114,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 			stopwatch.Stop();
 			callback(CurrentBoxes);
 			if( i < errors.Length )
-				Adapter.Dispatcher.BeginInvoke((Action)(() => RecalculateAllBoxesCore(errors, i, visibleTextInterval, callback)), CalculationPriority);
+				Adapter.Dispatcher.BeginInvoke((Action)(() => RecalculateAllBoxesCore(errors, i, visibleTextInterval, callback, token)), CalculationPriority);
 			else
 				SaveCurrentBoxesToCache(errors.Length);
 		}

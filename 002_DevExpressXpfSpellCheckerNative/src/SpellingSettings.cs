@@ -61,6 +61,14 @@ namespace DevExpress.Xpf.SpellChecker {
 		/// The editor that the collection was set on.
 		/// </summary>
 		public DependencyObject Owner { get; internal set; }
+		/// <summary>
+		/// Removes the sources one at a time, so that each removal names the source whose
+		/// dictionary leaves the checker; a Reset would name none.
+		/// </summary>
+		protected override void ClearItems() {
+			while(Count > 0)
+				RemoveAt(Count - 1);
+		}
 	}
 	/// <summary>
 	/// Provides the dictionary read from the word list at DictionaryPath, one word a line.

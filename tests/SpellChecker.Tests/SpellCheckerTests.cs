@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -53,5 +55,19 @@ public class SpellCheckerTests {
 		spellChecker.SpellCheckMode = SpellCheckMode.AsYouType;
 		spellChecker.SpellCheckMode = SpellCheckMode.AsYouType;
 		Assert.Equal(1, raised);
+	}
+
+	[Fact]
+	public void ClearingDictionarySourcesNamesEachClearedSource() {
+		DictionarySource first = new DictionarySource(), second = new DictionarySource();
+		DictionarySourceCollection sources = new DictionarySourceCollection { first, second };
+		List<object> removed = new List<object>();
+		sources.CollectionChanged += (sender, e) => {
+			Assert.Equal(NotifyCollectionChangedAction.Remove, e.Action);
+			removed.AddRange(e.OldItems.Cast<object>());
+		};
+		sources.Clear();
+		Assert.Empty(sources);
+		Assert.Equal(new object[] { second, first }, removed);
 	}
 }
