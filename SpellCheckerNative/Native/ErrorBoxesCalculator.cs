@@ -197,26 +197,25 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 				leftCoordinates.X = ((EditControlAdapterBase)Adapter).Editor.Padding.Left;
 			bool linesEqual = CompareCoordinates(leftCoordinates.Y, rightCoordinates.Y) == 0;
 			// No box when the end has no position, or when on one line it lies left of the start.
-			if( rightCoordinates.X < 0 || (rightCoordinates.X < leftCoordinates.X && linesEqual != false))
+			if( rightCoordinates.X < 0 || (rightCoordinates.X < leftCoordinates.X && linesEqual))
 				return null;
 			if( linesEqual || Adapter.IsCharactersInSameLine(startPosition, finishPosition) )
 				return new ErrorBox[] { new ErrorBox(leftCoordinates, rightCoordinates, true) };
 			List<ErrorBox> boxes = new List<ErrorBox>();
-			// Despite the names, finishLine is the line of the first character and startLine the
-			// line of the last. One box covers the rest of the first line, one each full line
-			// between, and one the start of the last line.
-			int finishLine = Adapter.GetLineIndex(startPosition);
-			int startLine = Adapter.GetLineIndex(finishPosition);
-			int correctedPosition = Adapter.GetLineFinishPosition(finishLine);
+			// One box covers the rest of the first line, one each full line between, and one the
+			// start of the last line.
+			int startLine = Adapter.GetLineIndex(startPosition);
+			int finishLine = Adapter.GetLineIndex(finishPosition);
+			int correctedPosition = Adapter.GetLineFinishPosition(startLine);
 			boxes.Add(new ErrorBox(leftCoordinates, Adapter.GetCharacterTrailingEdge(correctedPosition), false));
-			for( int i = finishLine + 1; i < startLine; i++ ) {
+			for( int i = startLine + 1; i < finishLine; i++ ) {
 				correctedPosition = Adapter.GetLineStartPosition(i);
 				int endPosition = Adapter.GetLineFinishPosition(i);
 				Point start = Adapter.GetCharacterLeadingEdge(correctedPosition);
 				Point end = Adapter.GetCharacterTrailingEdge(endPosition);
 				boxes.Add(new ErrorBox(start, end, false));
 			}
-			correctedPosition = Adapter.GetLineStartPosition(startLine);
+			correctedPosition = Adapter.GetLineStartPosition(finishLine);
 			boxes.Add(new ErrorBox(Adapter.GetCharacterLeadingEdge(correctedPosition), rightCoordinates, false));
 			return boxes.ToArray();
 		}
