@@ -27,7 +27,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 		protected override bool IsEditorReadyToCheck() {
 			// Checking requires an active editor whose EditCore is a TextBox. Any other inner
 			// editor is not checked.
-			return base.IsEditorReadyToCheck() && Editor.IsEditorActive && Editor.EditCore as TextBox != null;
+			return base.IsEditorReadyToCheck() && Editor.IsEditorActive && Editor.EditCore is TextBox;
 		}
 		void OnInnerEditorStateChanged() {
 			if(Editor.IsEditorActive)
