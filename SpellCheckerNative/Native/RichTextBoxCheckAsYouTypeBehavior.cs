@@ -7,7 +7,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 		public RichTextBoxCheckAsYouTypeBehavior(EditorType editorType)
 			: base(editorType) {
 		}
-		RichTextBox Editor { get { return base.Editor as RichTextBox; } }
+		new RichTextBox Editor { get { return base.Editor as RichTextBox; } }
 		protected override IEditControlAdapter CreateAdapter() {
 			return new RichTextBoxAdapter(Editor);
 		}

@@ -16,7 +16,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 		public TextBoxCheckAsYouTypeBehavior(EditorType editorType)
 			: base(editorType) {
 		}
-		TextBox Editor { get { return base.Editor as TextBox; } }
+		new TextBox Editor { get { return base.Editor as TextBox; } }
 		protected override IEditControlAdapter CreateAdapter() {
 			return new TextBoxAdapter(Editor);
 		}

@@ -10,7 +10,7 @@ namespace DevExpress.Xpf.SpellChecker.Native {
 		public TextEditCheckAsYouTypeBehavior(EditorType editorType)
 			: base(editorType) {
 		}
-		protected TextEdit Editor { get { return base.Editor as TextEdit; } }
+		protected new TextEdit Editor { get { return base.Editor as TextEdit; } }
 		protected override IEditControlAdapter CreateAdapter() {
 			return new TextEditAdapter(Editor);
 		}
