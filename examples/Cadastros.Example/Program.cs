@@ -1,4 +1,4 @@
-// The start of part 001: runs the four operations of ServiceServidor against the Servidor
+// The start of Cadastros: runs the four operations of ServiceServidor against the Servidor
 // service at the address of the setting Cadastros_ServidorReference_ServiceServidor.
 // Usage: Cadastros.Example.exe <IdPcpInstrucao> <IdPcpOpCabecalho> <Id of a PcpServico>
 using System;

@@ -1,5 +1,5 @@
-// The start of part 002: a window whose TextBox checks its text as the user types against one
-// dictionary source, all set through SpellingSettings.
+// The start of SpellCheckerNative: a window whose TextBox checks its text as the user types
+// against one dictionary source, all set through SpellingSettings.
 using System;
 using System.Globalization;
 using System.IO;

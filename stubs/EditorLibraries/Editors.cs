@@ -1,5 +1,5 @@
-// Stands in for an outside library: the editors whose text part 002 checks, and the helper that
-// follows a dependency property of an object.
+// Stands in for an outside library: the editors whose text SpellCheckerNative checks, and the
+// helper that follows a dependency property of an object.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

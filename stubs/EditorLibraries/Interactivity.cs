@@ -1,4 +1,4 @@
-// Stands in for an outside library: the behaviours that part 002 attaches to editors.
+// Stands in for an outside library: the behaviours that SpellCheckerNative attaches to editors.
 using System.Collections.ObjectModel;
 using System.Windows;
 
